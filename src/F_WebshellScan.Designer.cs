@@ -247,7 +247,6 @@ namespace webshell_Scan
             this.dtp_Time.Name = "dtp_Time";
             this.dtp_Time.Size = new System.Drawing.Size(108, 21);
             this.dtp_Time.TabIndex = 7;
-            this.dtp_Time.Value = new System.DateTime(2012, 12, 19, 16, 45, 0, 0);
             // 
             // label3
             // 

@@ -68,11 +68,12 @@ namespace webshell_Scan
             string strRules = "";
             // Each pass loads one rule file into one list: pass 0 fills php_list from php.dll,
             // then asp, jsp and aspx in that order. The _ScanFileType switch at the bottom of the
-            // loop selects the next file, so both places must keep the same order. A missing file
-            // for any type returns at the top of the loop and stops the remaining types from
-            // loading.
+            // loop selects the next file, so both places must keep the same order. Each pass starts
+            // with no rules, so a missing or refused file leaves its list empty and the remaining
+            // types still load.
             for (int j = 0; j < 4; j++)
             {
+                strRules = "";
                 try
                 {
                     ReadFS = new FileStream(ConfigPath + _ScanFileType + ".dll", FileMode.Open, FileAccess.ReadWrite);
@@ -294,9 +295,8 @@ namespace webshell_Scan
             {
                 if (type != _ScanFileType)
                 {
-                    // For a name with no dot, LastIndexOf gives -1, so the whole lowered name is
-                    // compared. A file named "asp" would therefore match.
-                    if (file.Name.ToLower().Substring(file.Name.LastIndexOf('.') + 1) == type)
+                    // Only a name with a dot has an extension, so a file named "asp" is no script.
+                    if (file.Name.Contains(".") && file.Name.ToLower().Substring(file.Name.LastIndexOf('.') + 1) == type)
                     {
                         freakFlag = true;
                         ListViewItem item = new ListViewItem((lv_Result.Items.Count + 1).ToString());
@@ -326,9 +326,9 @@ namespace webshell_Scan
                     System.IO.FileInfo[] FileArry = DirInfo.GetFiles();
                     foreach (FileInfo file in FileArry)
                     {
-                        // This comparison is case-sensitive, unlike _ScanScriptType. "x.PHP"
-                        // therefore goes to the else branch and is never content-scanned.
-                        if (file.Name.Substring(file.Name.LastIndexOf('.') + 1) == _ScanFileType)
+                        // Only a name with a dot has an extension, compared lowered as in
+                        // _ScanScriptType, so "x.PHP" is content-scanned too.
+                        if (file.Name.Contains(".") && file.Name.ToLower().Substring(file.Name.LastIndexOf('.') + 1) == _ScanFileType)
                         {
                             if (_IsTimeScan == true)
                             {
