@@ -70,7 +70,7 @@ namespace webshell_Scan
             // then asp, jsp and aspx in that order. The _ScanFileType switch at the bottom of the
             // loop selects the next file, so both places must keep the same order. Each pass starts
             // with no rules, so a missing or refused file leaves its list empty and the remaining
-            // types still load.
+            // types still load; only a missing php.dll stops all loading, at the top.
             for (int j = 0; j < 4; j++)
             {
                 strRules = "";
