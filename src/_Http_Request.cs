@@ -14,7 +14,6 @@ namespace webshell_Scan
             try
             {
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create("http://www.vendor.example/");
-                request.Method = "GET";
                 request.GetResponse().Close();
             }
             catch (Exception)

@@ -17,9 +17,9 @@ namespace webshell_Scan.Tests
     {
         static readonly string BuiltConfig = Path.Combine(Path.GetDirectoryName(typeof(ScanTests).Assembly.Location), "config") + Path.DirectorySeparatorChar;
 
-        static object Field(F_WebshellScan form, string name)
+        static FieldInfo Field(string name)
         {
-            return typeof(F_WebshellScan).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            return typeof(F_WebshellScan).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
         }
 
         static T Find<T>(F_WebshellScan form, string name) where T : Control
@@ -31,7 +31,7 @@ namespace webshell_Scan.Tests
         static F_WebshellScan Open(string configPath)
         {
             F_WebshellScan form = new F_WebshellScan();
-            typeof(F_WebshellScan).GetField("ConfigPath", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, configPath);
+            Field("ConfigPath").SetValue(form, configPath);
             form.Show();
             return form;
         }
@@ -61,7 +61,7 @@ namespace webshell_Scan.Tests
         /// <summary>Pumps the form's messages until the scan thread has ended.</summary>
         static void WaitForScan(F_WebshellScan form)
         {
-            Thread scan = (Thread)Field(form, "myThread");
+            Thread scan = (Thread)Field("myThread").GetValue(form);
             while (!scan.Join(10))
                 Application.DoEvents();
         }
@@ -185,10 +185,10 @@ namespace webshell_Scan.Tests
             WriteRules(config + "jsp.dll", new Hashtable { { 1, "exec(龖" } });
             using (F_WebshellScan form = Open(config))
             {
-                Assert.Equal(new[] { "eval(" }, (List<string>)Field(form, "php_list"));
-                Assert.Empty((List<string>)Field(form, "asp_list"));
-                Assert.Equal(new[] { "exec(" }, (List<string>)Field(form, "jsp_list"));
-                Assert.Empty((List<string>)Field(form, "aspx_list"));
+                Assert.Equal(new[] { "eval(" }, (List<string>)Field("php_list").GetValue(form));
+                Assert.Empty((List<string>)Field("asp_list").GetValue(form));
+                Assert.Equal(new[] { "exec(" }, (List<string>)Field("jsp_list").GetValue(form));
+                Assert.Empty((List<string>)Field("aspx_list").GetValue(form));
             }
         }
 
