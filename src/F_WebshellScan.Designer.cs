@@ -87,7 +87,7 @@ namespace webshell_Scan
             this.lv_Result.GridLines = true;
             this.lv_Result.Location = new System.Drawing.Point(0, 173);
             this.lv_Result.Name = "lv_Result";
-            this.lv_Result.Scrollable = false;
+            this.lv_Result.Scrollable = true;
             this.lv_Result.Size = new System.Drawing.Size(801, 306);
             this.lv_Result.TabIndex = 1;
             this.lv_Result.UseCompatibleStateImageBehavior = false;

@@ -24,8 +24,8 @@ namespace webshell_Scan
         {
             InitializeComponent();
               
-            // The scan thread writes lbl_state and lv_Result directly. Without this line those
-            // writes throw InvalidOperationException while running under the debugger.
+            // The scan thread writes lbl_state and lv_Result through Invoke, on the window's thread;
+            // it only reads lv_Result.Items.Count directly, for the row ID.
             Control.CheckForIllegalCrossThreadCalls = false;
            
             skinEngine1.SkinFile = "skin/green.ssk";
@@ -60,7 +60,7 @@ namespace webshell_Scan
         }
         private void Get_Rules()
         {
-            if (!File.Exists(ConfigPath + _ScanFileType + ".dll"))
+            if (!Directory.Exists(ConfigPath))
             {
                 return;
             }
@@ -70,13 +70,13 @@ namespace webshell_Scan
             // then asp, jsp and aspx in that order. The _ScanFileType switch at the bottom of the
             // loop selects the next file, so both places must keep the same order. Each pass starts
             // with no rules, so a missing or refused file leaves its list empty and the remaining
-            // types still load; only a missing php.dll stops all loading, at the top.
+            // types still load; only a missing config folder stops all loading, at the top.
             for (int j = 0; j < 4; j++)
             {
                 strRules = "";
                 try
                 {
-                    ReadFS = new FileStream(ConfigPath + _ScanFileType + ".dll", FileMode.Open, FileAccess.ReadWrite);
+                    ReadFS = new FileStream(ConfigPath + _ScanFileType + ".dll", FileMode.Open, FileAccess.Read);
                     System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
                     formatter.Binder = new RulesBinder();
                     System.Collections.Hashtable HavePackages =
@@ -89,7 +89,7 @@ namespace webshell_Scan
                 }
                 catch (Exception)
                 {
-
+                    if (ReadFS != null) ReadFS.Close();
                 }
                 try
                 {
@@ -125,13 +125,14 @@ namespace webshell_Scan
         }
         public void _Func_Scan(string path)
         {
-            lbl_state.Text = path + " 扫描中";
+            Invoke(new MethodInvoker(() => lbl_state.Text = path + " 扫描中"));
             string Content = "";
             // GBK is used for every file, so text in other encodings is lowered and matched as
             // decoded by GBK.
-            StreamReader SReader = new StreamReader(path, System.Text.Encoding.GetEncoding("GBK"));
+            StreamReader SReader = null;
             try
             {
+                SReader = new StreamReader(path, System.Text.Encoding.GetEncoding("GBK"));
                 if ((Content = SReader.ReadToEnd()) != null)
                 {
                     // Only the file text is lowered. The php, jsp and aspx rules are compared as
@@ -153,7 +154,7 @@ namespace webshell_Scan
                                 info.SubItems.Add(File.GetLastWriteTime(path).ToString());
                                 info.SubItems.Add(new FileInfo(path).Length.ToString());
 
-                                lv_Result.Items.Add(info);
+                                Invoke(new MethodInvoker(() => lv_Result.Items.Add(info)));
                                 // The first matching rule adds one row and stops, so a file gets
                                 // at most one content row however many rules it hits.
                                 return;
@@ -171,7 +172,7 @@ namespace webshell_Scan
                                 info.SubItems.Add("该文件存在可疑代码");
                                 info.SubItems.Add(File.GetLastWriteTime(path).ToString());
                                 info.SubItems.Add(new FileInfo(path).Length.ToString());
-                                lv_Result.Items.Add(info);
+                                Invoke(new MethodInvoker(() => lv_Result.Items.Add(info)));
                                 return;
                             }
                         }
@@ -188,7 +189,7 @@ namespace webshell_Scan
                                 info.SubItems.Add(File.GetLastWriteTime(path).ToString());
                                 info.SubItems.Add(new FileInfo(path).Length.ToString());
 
-                                lv_Result.Items.Add(info);
+                                Invoke(new MethodInvoker(() => lv_Result.Items.Add(info)));
                                 return;
                             }
                         }
@@ -205,7 +206,7 @@ namespace webshell_Scan
                                 info.SubItems.Add(File.GetLastWriteTime(path).ToString());
                                 info.SubItems.Add(new FileInfo(path).Length.ToString());
 
-                                lv_Result.Items.Add(info);
+                                Invoke(new MethodInvoker(() => lv_Result.Items.Add(info)));
                                 return;
                             }
                         }
@@ -217,14 +218,14 @@ namespace webshell_Scan
             }
             finally
             {
-                SReader.Close();
+                if (SReader != null) SReader.Close();
             }
         }
 
 
         public void _Time_Scan(FileInfo file)
         {
-            lbl_state.Text = file.FullName + " 扫描中";
+            Invoke(new MethodInvoker(() => lbl_state.Text = file.FullName + " 扫描中"));
             // The comparison is strict, so a file written exactly at the chosen time is not
             // listed.
             if (_FileTime < file.LastWriteTime)
@@ -234,12 +235,12 @@ namespace webshell_Scan
                 info.SubItems.Add("最后修改时间在所选时间之后");
                 info.SubItems.Add(file.LastWriteTime.ToString());
                 info.SubItems.Add(file.Length.ToString());
-                lv_Result.Items.Add(info);
+                Invoke(new MethodInvoker(() => lv_Result.Items.Add(info)));
             }
         }
         public void _FreakFile_Scan(FileInfo file)
         {
-            lbl_state.Text = file.FullName + " 扫描中";
+            Invoke(new MethodInvoker(() => lbl_state.Text = file.FullName + " 扫描中"));
 
             if (file.Name.Contains(";"))
             {
@@ -248,7 +249,7 @@ namespace webshell_Scan
                 info.SubItems.Add("畸形文件名");
                 info.SubItems.Add(file.LastWriteTime.ToString());
                 info.SubItems.Add(file.Length.ToString());
-                lv_Result.Items.Add(info);
+                Invoke(new MethodInvoker(() => lv_Result.Items.Add(info)));
                 return;
             }
             // This flags names with two or more dots whose middle part contains the chosen type.
@@ -261,13 +262,13 @@ namespace webshell_Scan
                 info.SubItems.Add("畸形文件名");
                 info.SubItems.Add(file.LastWriteTime.ToString());
                 info.SubItems.Add(file.Length.ToString());
-                lv_Result.Items.Add(info);
+                Invoke(new MethodInvoker(() => lv_Result.Items.Add(info)));
             }
 
         }
         public void _FreakDir_Scan(DirectoryInfo Dir)
         {
-            lbl_state.Text = Dir.FullName + " 扫描中";
+            Invoke(new MethodInvoker(() => lbl_state.Text = Dir.FullName + " 扫描中"));
             if (Dir.Name.Contains("."))
             {
                 // The part from the last dot is tested for "asp" whatever type is chosen, so
@@ -282,13 +283,13 @@ namespace webshell_Scan
                     // The size cell stays empty for folders so that folder rows still have five
                     // cells.
                     info.SubItems.Add("");
-                    lv_Result.Items.Add(info);
+                    Invoke(new MethodInvoker(() => lv_Result.Items.Add(info)));
                 }
             }
         }
         public void _ScanScriptType(FileInfo file)
         {
-            lbl_state.Text = file.FullName + " 扫描中";
+            Invoke(new MethodInvoker(() => lbl_state.Text = file.FullName + " 扫描中"));
      
             bool freakFlag = false;
             foreach (string type in _Type_list)
@@ -304,7 +305,7 @@ namespace webshell_Scan
                         item.SubItems.Add(type + "脚本文件");
                         item.SubItems.Add(file.LastWriteTime.ToString());
                         item.SubItems.Add(file.Length.ToString());
-                        lv_Result.Items.Add(item);
+                        Invoke(new MethodInvoker(() => lv_Result.Items.Add(item)));
                     }
                 }
             }
@@ -360,9 +361,13 @@ namespace webshell_Scan
                 }
                 else
                 {
-                    lbl_state.Text = "已停止...";
+                    Invoke(new MethodInvoker(() => lbl_state.Text = "已停止..."));
                     Thread.CurrentThread.Abort();
                 }
+            }
+            catch (UnauthorizedAccessException)
+            {
+                // A folder that may not be listed is skipped, and the walk goes on with the next.
             }
             catch (Exception)
             {
@@ -374,14 +379,14 @@ namespace webshell_Scan
         public void _Scan(object wp)
         {
             
-            lv_Result.Items.Clear();
+            Invoke(new MethodInvoker(lv_Result.Items.Clear));
             try
             {
                
                 _BeginScan(wp);
                 // When Stop was pressed, _BeginScan has already aborted the thread, so this status
                 // is only reached after a full walk.
-                lbl_state.Text = "扫描完成...";
+                Invoke(new MethodInvoker(() => lbl_state.Text = "扫描完成..."));
                 Thread.CurrentThread.Abort();
             }
             catch (Exception)
@@ -391,9 +396,9 @@ namespace webshell_Scan
         }
         private void btn_begin_Click(object sender, EventArgs e)
         {
-            // Only the Running state blocks a second start. The fields below are all set before
-            // Start because the new thread reads them.
-            if (myThread != null && myThread.ThreadState == System.Threading.ThreadState.Running)
+            // A scan thread that has not ended blocks a second start, also while it waits in Invoke.
+            // The fields below are all set before Start because the new thread reads them.
+            if (myThread != null && myThread.IsAlive)
             {
                 MessageBox.Show("扫描中", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
@@ -543,12 +548,26 @@ namespace webshell_Scan
 
         private void pictureBox1_DoubleClick(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.vendor.example/");
+            try
+            {
+                System.Diagnostics.Process.Start("http://www.vendor.example/");
+            }
+            catch (Exception)
+            {
+
+            }
         }
 
         private void label5_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.vendor.example/");
+            try
+            {
+                System.Diagnostics.Process.Start("http://www.vendor.example/");
+            }
+            catch (Exception)
+            {
+
+            }
         }
 
         private void label6_Click(object sender, EventArgs e)
@@ -579,7 +598,7 @@ namespace webshell_Scan
                 }
                 catch (Exception)
                 {
-
+                    MessageBox.Show("生成失败", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
                 finally
                 {

@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Threading;
 using System.Threading.Tasks;
@@ -16,6 +17,9 @@ namespace webshell_Scan.Tests
     public class ScanTests
     {
         static readonly string BuiltConfig = Path.Combine(Path.GetDirectoryName(typeof(ScanTests).Assembly.Location), "config") + Path.DirectorySeparatorChar;
+
+        [DllImport("libc")]
+        static extern int seteuid(int uid);
 
         static FieldInfo Field(string name)
         {
@@ -97,6 +101,18 @@ namespace webshell_Scan.Tests
                     Scan(form, Tree("evil.asp", "<% Execute(Request(\"a\")) %>", "clean.asp", "<% Response.Write(1) %>"), "asp"));
                 Assert.Equal(new[] { "evil.jsp 该文件存在可疑代码" }, Scan(form, Tree("evil.jsp", "Runtime.getRuntime().exec(cmd)"), "jsp"));
                 Assert.Equal(new[] { "evil.aspx 该文件存在可疑代码" }, Scan(form, Tree("evil.aspx", "Process.Start(\"cmd.exe\")"), "aspx"));
+                // For a user who may not read them, a closed file and a closed folder are skipped and the scan goes on.
+                string closed = Tree("a.php", "<?php eval($_POST[1]); ?>", "b/evil.php", "<?php eval($_POST[1]); ?>", "c/d.php", "<?php eval($_POST[1]); ?>");
+                Process.Start("chmod", "000 " + Path.Combine(closed, "a.php") + " " + Path.Combine(closed, "c")).WaitForExit();
+                seteuid(65534);
+                try
+                {
+                    Assert.Equal(new[] { "evil.php 该文件存在可疑代码" }, Scan(form, closed, "php"));
+                }
+                finally
+                {
+                    seteuid(0);
+                }
             }
         }
 
@@ -162,8 +178,12 @@ namespace webshell_Scan.Tests
             using (F_WebshellScan form = Open(BuiltConfig))
             {
                 string site = Tree("a.asp", "", "b.asp", "");
-                Scan(form, site, "php");
                 ListView list = Find<ListView>(form, "lv_Result");
+                // The scan adds its rows on the window's thread, so none lands while that thread is busy.
+                StartScan(form, site, "php", false);
+                Assert.False(((Thread)Field("myThread").GetValue(form)).Join(500));
+                Assert.Empty(list.Items);
+                WaitForScan(form);
                 list.Items[0].Selected = true;
                 string deleted = list.Items[0].SubItems[1].Text;
                 list.ContextMenuStrip.Items["删除文件ToolStripMenuItem1"].PerformClick();
@@ -172,6 +192,10 @@ namespace webshell_Scan.Tests
                 Assert.True(File.Exists(list.Items[0].SubItems[1].Text));
                 list.ContextMenuStrip.Items["清空结果ToolStripMenuItem1"].PerformClick();
                 Assert.Empty(list.Items);
+                // More rows than the list shows can be scrolled to.
+                Scan(form, Tree(Enumerable.Range(0, 80).Select(i => i % 2 == 0 ? i + ".asp" : "").ToArray()), "php");
+                list.Items[39].EnsureVisible();
+                Assert.NotEqual(0, list.TopItem.Index);
             }
         }
 
@@ -183,12 +207,21 @@ namespace webshell_Scan.Tests
             // An ArrayList is not a type that RulesBinder lets through.
             WriteRules(config + "asp.dll", new ArrayList { "eval(龖" });
             WriteRules(config + "jsp.dll", new Hashtable { { 1, "exec(龖" } });
-            using (F_WebshellScan form = Open(config))
+            // A rule file that may not be written is still read.
+            Process.Start("chattr", "+i " + config + "php.dll").WaitForExit();
+            try
             {
-                Assert.Equal(new[] { "eval(" }, (List<string>)Field("php_list").GetValue(form));
-                Assert.Empty((List<string>)Field("asp_list").GetValue(form));
-                Assert.Equal(new[] { "exec(" }, (List<string>)Field("jsp_list").GetValue(form));
-                Assert.Empty((List<string>)Field("aspx_list").GetValue(form));
+                using (F_WebshellScan form = Open(config))
+                {
+                    Assert.Equal(new[] { "eval(" }, (List<string>)Field("php_list").GetValue(form));
+                    Assert.Empty((List<string>)Field("asp_list").GetValue(form));
+                    Assert.Equal(new[] { "exec(" }, (List<string>)Field("jsp_list").GetValue(form));
+                    Assert.Empty((List<string>)Field("aspx_list").GetValue(form));
+                }
+            }
+            finally
+            {
+                Process.Start("chattr", "-i " + config + "php.dll").WaitForExit();
             }
         }
 
