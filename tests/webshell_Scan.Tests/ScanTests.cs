@@ -193,7 +193,7 @@ namespace webshell_Scan.Tests
                 list.ContextMenuStrip.Items["清空结果ToolStripMenuItem1"].PerformClick();
                 Assert.Empty(list.Items);
                 // More rows than the list shows can be scrolled to.
-                Scan(form, Tree(Enumerable.Range(0, 80).Select(i => i % 2 == 0 ? i + ".asp" : "").ToArray()), "php");
+                Scan(form, Tree(Enumerable.Range(0, 40).SelectMany(i => new[] { i + ".asp", "" }).ToArray()), "php");
                 list.Items[39].EnsureVisible();
                 Assert.NotEqual(0, list.TopItem.Index);
             }
