@@ -79,12 +79,12 @@ namespace webshell_Scan
                     ReadFS = new FileStream(ConfigPath + _ScanFileType + ".dll", FileMode.Open, FileAccess.Read);
                     System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
                     formatter.Binder = new RulesBinder();
-                    System.Collections.Hashtable HavePackages =
+                    System.Collections.Hashtable RulesTable =
                     formatter.Deserialize(ReadFS) as System.Collections.Hashtable;
                     ReadFS.Flush();
                     // The rule text is stored under the int key 1. A missing key throws here and
                     // is swallowed like a failed read.
-                    strRules = HavePackages[1].ToString();
+                    strRules = RulesTable[1].ToString();
                     ReadFS.Close();
                 }
                 catch (Exception)
@@ -96,8 +96,8 @@ namespace webshell_Scan
                     // The number of separators decides how many pieces are taken, so text after
                     // the last separator is dropped. For example, "a龖b龖" gives 2 and adds "a" and
                     // "b", while "a龖b" gives 1 and adds only "a".
-                    int index = strRules.Length - strRules.Replace("龖", "").Length;
-                    for (int i = 0; i < index; i++)
+                    int count = strRules.Length - strRules.Replace("龖", "").Length;
+                    for (int i = 0; i < count; i++)
                     {
                         if (j == 0)
                             php_list.Add(strRules.Split('龖')[i]);
