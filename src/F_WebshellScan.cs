@@ -146,7 +146,7 @@ namespace webshell_Scan
                             if (Content.Contains(php))
                             {
                                 // Every row gets exactly five cells (ID, path, reason, time, size)
-                                // because _CeateReport reads indexes 0 to 4. The ID is the row
+                                // because _CreateReport reads indexes 0 to 4. The ID is the row
                                 // count plus one, and rows are not renumbered after deletes.
                                 ListViewItem info = new ListViewItem((lv_Result.Items.Count + 1).ToString());
                                 info.SubItems.Add(path);
@@ -324,8 +324,8 @@ namespace webshell_Scan
                 if (_IsRun == true)
                 {
                     System.IO.DirectoryInfo DirInfo = new System.IO.DirectoryInfo(wp.ToString());
-                    System.IO.FileInfo[] FileArry = DirInfo.GetFiles();
-                    foreach (FileInfo file in FileArry)
+                    System.IO.FileInfo[] FileArray = DirInfo.GetFiles();
+                    foreach (FileInfo file in FileArray)
                     {
                         // Only a name with a dot has an extension, compared lowered as in
                         // _ScanScriptType, so "x.PHP" is content-scanned too.
@@ -575,7 +575,7 @@ namespace webshell_Scan
             F_About f = new F_About(); 
             f.ShowDialog();
         }
-        public void _CeateReport()
+        public void _CreateReport()
         {
             if (this.saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
@@ -621,7 +621,7 @@ namespace webshell_Scan
         {
             try
             {
-                _CeateReport();
+                _CreateReport();
             }
             catch (Exception)
             {
