@@ -65,7 +65,6 @@ namespace webshell_Scan
                 return;
             }
             FileStream ReadFS = null;
-            string strRules = "";
             // Each pass loads one rule file into one list: pass 0 fills php_list from php.dll,
             // then asp, jsp and aspx in that order. The _ScanFileType switch at the bottom of the
             // loop selects the next file, so both places must keep the same order. Each pass starts
@@ -73,7 +72,7 @@ namespace webshell_Scan
             // types still load; only a missing config folder stops all loading, at the top.
             for (int j = 0; j < 4; j++)
             {
-                strRules = "";
+                string strRules = "";
                 try
                 {
                     ReadFS = new FileStream(ConfigPath + _ScanFileType + ".dll", FileMode.Open, FileAccess.Read);

@@ -13,7 +13,7 @@ namespace webshell_Scan
         {
             try
             {
-                HttpWebRequest request = (HttpWebRequest)WebRequest.Create("http://www.vendor.example/");
+                WebRequest request = WebRequest.Create("http://www.vendor.example/");
                 request.GetResponse().Close();
             }
             catch (Exception)
